@@ -166,7 +166,7 @@ namespace Test_Ethernet
                             // A fresh zeroed buffer each pass, so a short or empty reply cannot
                             // match "Ok" using bytes from an earlier reply.
                             byte[] data = new byte[66000];
-                            stream.Read(data, 0, client.ReceiveBufferSize);
+                            stream.Read(data, 0, data.Length);
                             // Bytes after "Ok" are ASCII digits, and each becomes 0 to 9 by
                             // subtracting '0'. Buffers of 12 or more bytes take 12 digits, those
                             // of 4 to 11 take 4, and smaller ones only check for "Ok". Example:
