@@ -233,7 +233,7 @@ namespace Test_Ethernet
         /// Muestra un mensaje de error.
         /// </summary>
         /// <param name="codigo_error">Código de error.</param>
-        static private void MensajeDeError(int codigo_error)
+        static internal void MensajeDeError(int codigo_error)
         {
             switch (codigo_error)
             {
