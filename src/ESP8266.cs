@@ -211,7 +211,6 @@ namespace Test_Ethernet
                         }
                         catch (Exception)
                         {
-                            cont_intentos++;
                             client.Close();
                             if (cont_intentos >= intentos)
                             {
@@ -274,6 +273,10 @@ namespace Test_Ethernet
             // Needs at least 4 bytes, as for the relays.
             if (datos_obtenidos.Length < 4)
                 return -5;
+            else if (ValidarIP(ip) < 0)
+                return -6;
+            else if (ValidarPuerto(port) < 0)
+                return -7;
             return EnviarDatosEthernetAck(ip, port, mensaje, datos_obtenidos);
         }
 
