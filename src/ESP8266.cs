@@ -304,24 +304,22 @@ namespace Test_Ethernet
                 return -7;
             else
             {
-                int sss;
-                string sEquipment;
-
-                var sKey = valor_dac;
+                int numero;
+                string digitos;
 
                 try
                 {
-                    sss = int.Parse(sKey);
+                    numero = int.Parse(valor_dac);
                     // Zero-pads to four digits. The 0 to 4095 check keeps it at exactly four,
                     // which the loop below reads. Example: "42" is sent as "SET_DAC=0042".
-                    sEquipment = sss.ToString("0000");
+                    digitos = numero.ToString("0000");
                 }
                 catch (Exception)
                 {
                     return -6;
                 }
 
-                char[] charValues = sEquipment.ToCharArray();
+                char[] charValues = digitos.ToCharArray();
 
                 //                          S    E    T    _    D    A    C    =    |    |    |    |
                 byte[] mensaje = new byte[12] { 0x53, 0x45, 0x54, 0x5F, 0x44, 0x41, 0x43, 0x3D, 0x00, 0x00, 0x00, 0x00 };
