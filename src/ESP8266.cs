@@ -348,14 +348,13 @@ namespace Test_Ethernet
                 int_bytes[1] = (byte)((tiempo_epoch_seg >> 16) & 0xFF);
                 int_bytes[2] = (byte)((tiempo_epoch_seg >> 8) & 0xFF);
                 int_bytes[3] = (byte)((tiempo_epoch_seg >> 0) & 0xFF);
-                byte[] setRTC = int_bytes;
                                            //                      S    E    T    _    R    T    C    =    |    |    |    |
                 byte[] mensaje = new byte[12] { 0x53, 0x45, 0x54, 0x5F, 0x52, 0x54, 0x43, 0x3D, 0x00, 0x00, 0x00, 0x00 };
 
-                mensaje[8] = setRTC[0];
-                mensaje[9] = setRTC[1];
-                mensaje[10] = setRTC[2];
-                mensaje[11] = setRTC[3];
+                mensaje[8] = int_bytes[0];
+                mensaje[9] = int_bytes[1];
+                mensaje[10] = int_bytes[2];
+                mensaje[11] = int_bytes[3];
                 byte[] ack = new byte[1];
                 return EnviarDatosEthernetAck(ip, port, mensaje, ack);
             }
